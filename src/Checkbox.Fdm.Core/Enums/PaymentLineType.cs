@@ -1,0 +1,6 @@
+namespace Checkbox.Fdm.Core.Enums;
+
+public enum PaymentLineType
+{
+    ActualAmountPaid
+}

@@ -1,0 +1,7 @@
+namespace Checkbox.Fdm.Core.Enums;
+
+public enum QuantityType
+{
+    Piece,
+    InGram
+}

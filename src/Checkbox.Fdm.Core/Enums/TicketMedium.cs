@@ -1,0 +1,7 @@
+namespace Checkbox.Fdm.Core.Enums;
+
+public enum TicketMedium
+{
+    Original,
+    Copy
+}

@@ -1,0 +1,7 @@
+namespace Checkbox.Fdm.Core.PosModels;
+
+public class BookingPeriod
+{
+    public DateTime BookingDate { get; set; }
+    public Guid BookingPeriodId { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace Checkbox.Fdm.Core.PosModels;
+
+public class Company
+{
+    public string VatNo { get; set; }
+    public string EstNo { get; set; }
+}

@@ -1,0 +1,8 @@
+namespace Checkbox.Fdm.Core.PosModels;
+
+public class PosTerminal
+{
+    public string TerminalName { get; set; }
+    public string TerminalType { get; set; }
+    public string DeviceId { get; set; }
+}

@@ -580,7 +580,7 @@ public static class FpsFinancesModels
     /// training label. Tests relying on counter order should check which result they compare
     /// against.
     /// </summary>
-    public static Checkbox.Fdm.Core.Models.Messages.SignResult Ticket2Result => CreateResultFromAction(Ticket1, 201, EventOperation.Online, EventLabel.Sales, 11, 50, new DateTime(2024, 1, 1), new DateTime(2024, 1, 1));
+    public static Checkbox.Fdm.Core.Models.Messages.SignResult Ticket2Result => CreateResultFromAction(Ticket2, 201, EventOperation.Online, EventLabel.Sales, 11, 50, new DateTime(2024, 1, 1), new DateTime(2024, 1, 1));
 
     /// <summary>
     /// Builds the sign result expected for an action. Only the action's POS system and terminal are

@@ -1,5 +1,6 @@
 using Checkbox.Fdm.Core.Enums;
 using Checkbox.Fdm.Core.Extensions;
+using Checkbox.Fdm.Core.Models.Messages;
 using Checkbox.Fdm.Core.PosModels;
 using Checkbox.Fdm.Core.PosModels.Actions;
 using Checkbox.Fdm.Core.PosModels.Actions.Transaction;
@@ -580,15 +581,15 @@ public static class FpsFinancesModels
     /// training label. Tests relying on counter order should check which result they compare
     /// against.
     /// </summary>
-    public static Checkbox.Fdm.Core.Models.Messages.SignResult Ticket2Result => CreateResultFromAction(Ticket2, 201, EventOperation.Online, EventLabel.Sales, 11, 50, new DateTime(2024, 1, 1), new DateTime(2024, 1, 1));
+    public static SignResult Ticket2Result => CreateResultFromAction(Ticket2, 201, EventOperation.Online, EventLabel.Sales, 11, 50, new DateTime(2024, 1, 1), new DateTime(2024, 1, 1));
 
     /// <summary>
     /// Builds the sign result expected for an action. Only the action's POS system and terminal are
     /// read from it. Ticket number, counters, label and both timestamps come from the arguments, so
     /// they must be kept in step with the action by hand.
     /// </summary>
-    private static Checkbox.Fdm.Core.Models.Messages.SignResult CreateResultFromAction(
-        Checkbox.Fdm.Core.PosModels.Actions.PosActionBase posAction,
+    private static SignResult CreateResultFromAction(
+        PosActionBase posAction,
         int ticketNo,
         EventOperation eventOperation,
         EventLabel eventLabel,
@@ -622,5 +623,5 @@ public static class FpsFinancesModels
     /// used, and the same instance is handed to every caller. Changing its members is visible to
     /// every later test in the same process.
     /// </summary>
-    public static Checkbox.Fdm.Core.Models.Messages.SignResult Ticket1Result = CreateResultFromAction(Ticket1, 200, EventOperation.Offline, EventLabel.SalesTraining, 24, 49, new DateTime(2024, 1, 1), new DateTime(2024, 1, 1));
+    public static SignResult Ticket1Result = CreateResultFromAction(Ticket1, 200, EventOperation.Offline, EventLabel.SalesTraining, 24, 49, new DateTime(2024, 1, 1), new DateTime(2024, 1, 1));
 }
